@@ -1,0 +1,111 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Windows;
+using System.Windows.Threading;
+using Microsoft.Win32;
+using System.Security.Principal;
+using System.Threading;
+using System.Globalization;
+using System.Diagnostics;
+
+namespace QuadaRo.Patching.UI.PatchInstaller
+{
+    public partial class App : Application
+    {
+        private Mutex namedMutex;
+        private bool ownsMutex;
+        
+        private static bool IsAdministrator
+        {
+            get
+            {
+                WindowsIdentity identity = WindowsIdentity.GetCurrent();
+                WindowsPrincipal principal = new WindowsPrincipal(identity);
+                // Check for the administrator role.
+                return principal.IsInRole(WindowsBuiltInRole.Administrator);
+            }
+        }
+
+        #region Private Methods
+        private void app_Startup(object sender, StartupEventArgs e)
+        {
+            try
+            {
+                int languageId = global::QuadaRo.Patching.UI.PatchInstaller.MainWindow.GetLanguageId();
+                System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(languageId);
+                bool createdNew;
+                namedMutex = new Mutex(true, "PatchInstaller_{C47B9628-8D45-4d3e-9228-D17B26002E8F}", out createdNew);
+                ownsMutex = createdNew;
+            }
+            catch
+            {
+                namedMutex = null;
+            }
+        }
+
+        private void app_Exit(object sender, ExitEventArgs e)
+        {
+            if (namedMutex != null)
+            {
+                if (ownsMutex)
+                {
+                    namedMutex.ReleaseMutex();
+                }
+                namedMutex.Close();
+            }
+        }
+
+        private static bool IsLUAPatchingDisabled()
+        {
+            using (RegistryKey key = Registry.LocalMachine.OpenSubKey("Software\\Policies\\Microsoft\\Windows\\Installer"))
+            {
+                if (key != null)
+                {
+                    return (int)key.GetValue("DisableLUAPatching", 0) == 1;
+                }
+            }
+            return false;
+        }
+
+        /// <summary> 
+        /// Application Entry Point.
+        /// </summary>
+        [System.STAThreadAttribute()]
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
+        public static void Main()
+        {
+            //Checking is User have Administrator privileges. 
+            if (IsLUAPatchingDisabled() && !IsAdministrator)
+            {
+                AdminRightsActionDialog dialog = new AdminRightsActionDialog();
+                if (dialog.ShowDialog() == true)
+                {
+                    ExecuteAsAdmin();
+                }
+            }
+            else
+            {
+                //Running normal application.
+                App app = new App();
+                app.InitializeComponent();
+                app.Run();
+            }
+        }
+
+        private static void ExecuteAsAdmin()
+        {
+            string fileName = Process.GetCurrentProcess().MainModule.FileName; 
+            ProcessStartInfo startInfo = new ProcessStartInfo
+            {
+                FileName = fileName,
+                Arguments = Environment.CommandLine,
+                UseShellExecute = true,
+                Verb = "runas"
+            };
+            Process process = new Process { StartInfo = startInfo };
+            process.Start();
+        }
+        #endregion
+    }
+}
