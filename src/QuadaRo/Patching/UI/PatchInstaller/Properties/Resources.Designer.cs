@@ -208,6 +208,14 @@ namespace QuadaRo.Patching.UI.PatchInstaller.Properties {
             }
         }
         
+        public static string LabelAdminRightsRequired
+        {
+            get
+            {
+                return Resources.ResourceManager.GetString("LabelAdminRightsRequired", Resources._resourceCulture);
+            }
+        }
+        
         public static string LabelAllAppsCouldntBeShutDown
         {
             get
@@ -719,6 +727,7 @@ namespace QuadaRo.Patching.UI.PatchInstaller.Properties {
             public const string Finish = "Finish";
             public const string Installer_Caption = "Installer_Caption";
             public const string Installer_CriticalError = "Installer_CriticalError";
+            public const string LabelAdminRightsRequired = "LabelAdminRightsRequired";
             public const string LabelAllAppsCouldntBeShutDown = "LabelAllAppsCouldntBeShutDown";
             public const string LabelAppsBeingClosedRollback = "LabelAppsBeingClosedRollback";
             public const string LabelAppsBeingClosedUpdate = "LabelAppsBeingClosedUpdate";
