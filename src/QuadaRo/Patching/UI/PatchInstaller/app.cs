@@ -96,10 +96,13 @@ namespace QuadaRo.Patching.UI.PatchInstaller
         private static void ExecuteAsAdmin()
         {
             string fileName = Process.GetCurrentProcess().MainModule.FileName; 
+            // The command line begins with the program itself: pass on only what follows it.
+            string commandLine = Environment.CommandLine.TrimStart();
+            int argumentsStart = commandLine.StartsWith("\"") ? commandLine.IndexOf('"', 1) + 1 : commandLine.IndexOfAny(new[] { ' ', '\t' });
             ProcessStartInfo startInfo = new ProcessStartInfo
             {
                 FileName = fileName,
-                Arguments = Environment.CommandLine,
+                Arguments = argumentsStart > 0 ? commandLine.Substring(argumentsStart).TrimStart() : string.Empty,
                 UseShellExecute = true,
                 Verb = "runas"
             };
