@@ -1,5 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
+using System.ComponentModel;
 using System.Windows;
 using System.Windows.Threading;
 using Microsoft.Win32;
@@ -107,7 +108,14 @@ namespace QuadaRo.Patching.UI.PatchInstaller
                 Verb = "runas"
             };
             Process process = new Process { StartInfo = startInfo };
-            process.Start();
+            try
+            {
+                process.Start();
+            }
+            catch (Win32Exception exception) when (exception.NativeErrorCode == 1223)
+            {
+                // ERROR_CANCELLED: the user declined the elevation prompt, so the installer just closes.
+            }
         }
         #endregion
     }
