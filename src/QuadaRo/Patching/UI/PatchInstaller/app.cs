@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Windows;
-using System.Windows.Threading;
 using Microsoft.Win32;
 using System.Security.Principal;
 using System.Threading;
@@ -33,10 +32,8 @@ namespace QuadaRo.Patching.UI.PatchInstaller
             try
             {
                 int languageId = global::QuadaRo.Patching.UI.PatchInstaller.MainWindow.GetLanguageId();
-                System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(languageId);
-                bool createdNew;
-                namedMutex = new Mutex(true, "PatchInstaller_{C47B9628-8D45-4d3e-9228-D17B26002E8F}", out createdNew);
-                ownsMutex = createdNew;
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo(languageId);
+                namedMutex = new Mutex(true, "PatchInstaller_{C47B9628-8D45-4d3e-9228-D17B26002E8F}", out ownsMutex);
             }
             catch
             {
@@ -96,13 +93,12 @@ namespace QuadaRo.Patching.UI.PatchInstaller
 
         private static void ExecuteAsAdmin()
         {
-            string fileName = Process.GetCurrentProcess().MainModule.FileName; 
             // The command line begins with the program itself: pass on only what follows it.
             string commandLine = Environment.CommandLine.TrimStart();
             int argumentsStart = commandLine.StartsWith("\"") ? commandLine.IndexOf('"', 1) + 1 : commandLine.IndexOfAny(new[] { ' ', '\t' });
             ProcessStartInfo startInfo = new ProcessStartInfo
             {
-                FileName = fileName,
+                FileName = Process.GetCurrentProcess().MainModule.FileName,
                 Arguments = argumentsStart > 0 ? commandLine.Substring(argumentsStart).TrimStart() : string.Empty,
                 UseShellExecute = true,
                 Verb = "runas"
